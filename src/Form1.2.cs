@@ -6,9 +6,6 @@ using System.Threading;
 using System.Text;
 using System.Data;
 using System.Globalization;
-using BrideNia.Properties;
-using ShareFind;
-using CommDlg;
 using Microsoft.Win32;
 using System.Reflection;
 

@@ -463,7 +463,7 @@ namespace BrideNia
                                     this.richTextBox1.SelectionColor = Color.DimGray;
 
                                     this.richTextBox1.SelectedText = string.Format(LocRM.GetString("infoConnectionDetails"), interval.GetLengthString(false),
-                                        interval.Start.ToString(LocRM.GetString("preciseTimeFormat")), interval.End.ToLongDateString(),
+                                        interval.Start.ToString(LocRM.GetString("preciseTimeFormat")), interval.Start.ToLongDateString(),
                                         interval.End.ToString(LocRM.GetString("preciseTimeFormat")), interval.End.ToLongDateString());
                                 }
                             }

@@ -275,7 +275,7 @@ namespace BrideNia
                 account = account + string.Format(LocRM.GetString("infoConnectionDetails"),
                   interval.GetLengthString(true),
                   interval.Start.ToString(LocRM.GetString("preciseTimeFormat")),
-                  interval.End.ToShortDateString(),
+                  interval.Start.ToShortDateString(),
                   interval.End.ToString(LocRM.GetString("preciseTimeFormat")),
                   interval.End.ToShortDateString());
             }//end if

@@ -9,7 +9,6 @@ using System.Net;
 using System.Resources;
 using System.Text;
 using System.Windows.Forms;
-using BrideNia.Properties;
 #endregion
 
 namespace BrideNia

@@ -16,11 +16,11 @@ namespace BrideNia
 	public partial class Form1 : BaseForm
 	{
 		/// <summary>
-		/// Looks up localized strings in the "BrideNia.Locale" resources embedded in this
-		/// assembly, so that name must match the embedded resource; being static, every form can
-		/// share it without loading its own copy.
+		/// Looks up localized strings in the "BrideNia.WinFormStrings" resources embedded in this
+		/// assembly (the same ones WinFormStrings reads), so that name must match the embedded
+		/// resource; being static, every form can share it without loading its own copy.
 		/// </summary>
-		public static readonly ResourceManager LocRM = new ResourceManager( "BrideNia.Locale", Assembly.GetExecutingAssembly() );
+		public static readonly ResourceManager LocRM = new ResourceManager( "BrideNia.WinFormStrings", Assembly.GetExecutingAssembly() );
 
 		/// <summary>
 		/// Container the designer adds components to, released in Dispose.
@@ -247,11 +247,11 @@ namespace BrideNia
 
 
         // The whole log is saved into this table
-		private static Dictionary<IPAddress, ConnectionDataList> m_Table;
+		private Dictionary<IPAddress, ConnectionDataList> m_Table = new Dictionary<IPAddress, ConnectionDataList>();
 
         // A table that assigns to each connection its full, original log informations... for the "log filter" log information panel
         //  is the original log information read... before being converted into compact/descriptive format!
-        private static Dictionary<ConnectionDataList, string> m_InfoCache;
+        private Dictionary<ConnectionDataList, string> m_InfoCache = new Dictionary<ConnectionDataList, string>();
 
 		// If performance Limit is on, only load log partially
 		private static int PerformanceLimitTime = 0;
@@ -304,7 +304,7 @@ namespace BrideNia
 		/// Kept static so they are built once and shared by every instance rather than rebuilt for
 		/// each parse.
 		/// </summary>
-		private static string[] dateTimeBaseFormats;
-		private static char[] dateTimeChars;
+		private static string[] dateTimeBaseFormats = { "d", "D", "f", "F", "g", "G", "m", "M", "o", "O", "r", "R", "s", "t", "T", "u", "U", "y", "Y" };
+		private static char[] dateTimeChars = { 'd', 'f', 'F', 'g', 'h', 'H', 'K', 'm', 'M', 's', 't', 'y', 'z' };
 	}
 }

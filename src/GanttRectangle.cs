@@ -1,5 +1,5 @@
 using System.Drawing;
-using IPTimeLine;
+using TimeInterval = BrideNia.IPTimeLine.TimeInterval;
 
 namespace BrideNia
 {
