@@ -151,9 +151,39 @@ namespace BrideNia.Tests
 			timer.Start();
 		}
 
-		public static T Control<T>(Form f, string name) where T : Control
+		/// <summary>
+		/// Answers the next file or folder dialog with path, as typing it and pressing OK does.
+		/// </summary>
+		public static void Choose(string path)
 		{
-			return (T)f.Controls.Find(name, true)[0];
+			WhenShown("DialogForm", delegate(Form f)
+			{
+				object dialog = Get<object>(f, "owner");
+				if (dialog is FolderBrowserDialog)
+				{
+					((FolderBrowserDialog)dialog).SelectedPath = path;
+					Get<Button>(dialog, "okButton").PerformClick();
+				}
+				else
+				{
+					Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+					Get<Button>(dialog, "openSaveButton").PerformClick();
+				}
+			});
+		}
+
+		/// <summary>
+		/// Closes the next message box and hands back its text.
+		/// </summary>
+		public static Func<string> DismissMessage()
+		{
+			string text = null;
+			WhenShown("MessageBoxForm", delegate(Form f)
+			{
+				text = Get<string>(f, "msgbox_text");
+				f.Close();
+			});
+			return delegate { return text; };
 		}
 	}
 }
