@@ -109,9 +109,9 @@ namespace BrideNia
             if (dataGrid.DataMember == LocRM.GetString("MainTableName"))
             {
                 // A negative position means no current row, for example after the table was
-                // cleared. The context menu is disabled and the address-specific menu texts are
-                // reset.
-                if (cm.Position < 0)
+                // cleared; the grid's empty new row holds no address either. The context menu is
+                // disabled and the address-specific menu texts are reset.
+                if (cm.Position < 0 || ((DataRowView)cm.Current).IsNew)
                 {
                     this.contextMenuStripDataGridInformazioni.Enabled = false;
                     this.cercainformazionisullindirizzoIPToolStripMenuItem.Tag = null;
@@ -307,7 +307,7 @@ namespace BrideNia
             }
             else
             {
-                if (cm.Position < 0)
+                if (cm.Position < 0 || ((DataRowView)cm.Current).IsNew)
                 {
                     this.richTextBox1.Clear();
                     this.richTextBox1.Text = LocRM.GetString("richBoxDefaultText");

@@ -317,31 +317,38 @@ namespace BrideNia
 			// dataColumn8
 			// 
 			this.dataColumn8.ColumnName = "IP address";
+			this.dataColumn8.ReadOnly = true;
 			// 
 			// dataColumn9
 			// 
 			this.dataColumn9.ColumnName = "Accounts";
+			this.dataColumn9.ReadOnly = true;
 			this.dataColumn9.DataType = typeof(int);
 			// 
 			// dataColumn10
 			// 
 			this.dataColumn10.ColumnName = "Time";
+			this.dataColumn10.ReadOnly = true;
 			// 
 			// dataColumn11
 			// 
 			this.dataColumn11.ColumnName = "Account";
+			this.dataColumn11.ReadOnly = true;
 			// 
 			// dataColumn12
 			// 
 			this.dataColumn12.ColumnName = "Action";
+			this.dataColumn12.ReadOnly = true;
 			// 
 			// dataColumn13
 			// 
 			this.dataColumn13.ColumnName = "IP address";
+			this.dataColumn13.ReadOnly = true;
 			// 
 			// dataColumn14
 			// 
 			this.dataColumn14.ColumnName = "ID";
+			this.dataColumn14.ReadOnly = true;
 			this.dataColumn14.DataType = typeof(ulong);
 			// 
 			// modificanotaToolStripMenuItem
@@ -358,6 +365,7 @@ namespace BrideNia
 			// dataColumn15
 			// 
 			this.dataColumn15.ColumnName = "Max clients";
+			this.dataColumn15.ReadOnly = true;
 			this.dataColumn15.DataType = typeof(int);
 			// 
 			// contextMenuStripDataGridInformazioni
@@ -1751,6 +1759,7 @@ namespace BrideNia
 			// dataColumn16
 			// 
 			this.dataColumn16.ColumnName = "Clients";
+			this.dataColumn16.ReadOnly = true;
 			this.dataColumn16.DataType = typeof(int);
 			// 
 			// checkBoxPerformanceLimit

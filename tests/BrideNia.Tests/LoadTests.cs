@@ -68,6 +68,19 @@ namespace BrideNia.Tests
 		}
 
 		[Fact]
+		public void TheGridsEmptyNewRowShowsNoDetails()
+		{
+			Form1 form = Ui.Start();
+			DataGrid grid = Ui.Get<DataGrid>(form, "dataGrid");
+			grid.Focus();
+			grid.CurrentCell = new DataGridCell(0, 1);
+			Application.DoEvents();
+			Assert.Equal("Select an IP address in the table.", Ui.Get<RichTextBox>(form, "richTextBox1").Text);
+			Assert.False(Ui.Get<ContextMenuStrip>(form, "contextMenuStripDataGridInformazioni").Enabled);
+			form.Close();
+		}
+
+		[Fact]
 		public void SelectingAnIpAndThenAnEventShowsTheirDetails()
 		{
 			Form1 form = Ui.Loaded();
