@@ -28,8 +28,21 @@ namespace BrideNia.Tests
 			RegistryKey key = Registry.CurrentUser.OpenSubKey(Ui.Key);
 			Assert.Equal(1, key.GetValue("execcount"));
 			Assert.Equal("[MMMM dd hh:mm:ss.f tt]", Registry.CurrentUser.OpenSubKey(Ui.Key + @"\config").GetValue("DateFormat"));
+			string text = null;
+			Ui.WhenShown("MessageBoxForm", delegate(Form f)
+			{
+				text = Ui.Get<string>(f, "msgbox_text");
+				foreach (Control c in f.Controls)
+					if (c is Button && c.Text == "No")
+						((Button)c).PerformClick();
+			});
+			form.Show();
+			Ui.Pump(() => text != null);
+			Assert.Contains("\"Hints and demo\" in the Activities panel", text);
 			form.Dispose();
-			Assert.False(Ui.Get<bool>(new Form1(), "firstLaunch"));
+			form = new Form1();
+			Assert.False(Ui.Get<bool>(form, "firstLaunch"));
+			form.Dispose();
 		}
 
 		[Fact]
