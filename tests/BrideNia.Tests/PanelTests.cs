@@ -94,8 +94,10 @@ namespace BrideNia.Tests
 		{
 			Form1 form = Ui.Start();
 			string version = null, name = null;
+			Form about = null;
 			Ui.WhenShown("AboutBox1", delegate(Form f)
 			{
+				about = f;
 				version = Ui.Get<Label>(f, "labelVersion").Text;
 				name = Ui.Get<Label>(f, "labelProductName").Text;
 				Ui.Get<Button>(f, "okButton").PerformClick();
@@ -103,6 +105,7 @@ namespace BrideNia.Tests
 			Ui.Click(form, "toolStripButton4");
 			Assert.Equal("Version " + typeof(Form1).Assembly.GetName().Version, version);
 			Assert.Equal("SolroLin Log Analyzer", name);
+			about.Dispose();
 			form.Close();
 		}
 
