@@ -17,10 +17,10 @@ namespace BrideNia
 	{
 		/// <summary>
 		/// Looks up localized strings in the "BrideNia.WinFormStrings" resources embedded in this
-		/// assembly (the same ones WinFormStrings reads), so that name must match the embedded
-		/// resource; being static, every form can share it without loading its own copy.
+		/// assembly, through the same manager WinFormStrings uses; being static, every form can
+		/// share it without loading its own copy.
 		/// </summary>
-		public static readonly ResourceManager LocRM = new ResourceManager( "BrideNia.WinFormStrings", Assembly.GetExecutingAssembly() );
+		public static readonly ResourceManager LocRM = WinFormStrings.ResourceManager;
 
 		/// <summary>
 		/// Container the designer adds components to, released in Dispose.
