@@ -919,7 +919,7 @@ namespace BrideNia
 			// 
 			// columnHeaderNome
 			// 
-			this.columnHeaderNome.Text = "Nome";
+			this.columnHeaderNome.Text = "Name";
 			this.columnHeaderNome.Width = 166;
 			// 
 			// label13

@@ -41,11 +41,13 @@ namespace BrideNia
 		}
 		
 		/// <summary>
-		/// Zeigt den Titel der gewählten IP an
+		/// Zeigt den Titel der gewählten IP an; die Details des vorigen Eintrags gelten nicht mehr
 		/// </summary>
 		public void SetTitle(string title)
 		{
 			this.toolStripLabelTitle.Text = title;
+			labelDetails.Text = string.Empty;
+			toolTip1.SetToolTip(ganttDrawer1, string.Empty);
 		}
 		
 		/// <summary>

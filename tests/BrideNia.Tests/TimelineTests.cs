@@ -35,6 +35,9 @@ namespace BrideNia.Tests
 			Assert.True(bar.Highlight);
 			Assert.Equal(bar.Interval.ToString(), Ui.Get<Label>(gantt, "labelDetails").Text);
 			Assert.Contains("Length: ", bar.Interval.ToString());
+			grid.CurrentRowIndex = 0;
+			Application.DoEvents();
+			Assert.Equal(string.Empty, Ui.Get<Label>(gantt, "labelDetails").Text);
 
 			float middle = drawer.Center;
 			Ui.Get<TrackBar>(gantt, "trackBarZoom").Value = 8;
