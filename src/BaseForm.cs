@@ -105,7 +105,7 @@ namespace BrideNia
 		{		
 			Opacity += alphaoffset;
 			
-			if ((EffectEnabled && GlobalEffectsEnabled)&&Opacity>=m_MaxOpacity)
+			if (Opacity>=m_MaxOpacity)
 			{
 				loadTimer.Stop();
 			}

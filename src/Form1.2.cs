@@ -75,11 +75,12 @@ namespace BrideNia
             comboBoxWhois.DataSource = sites;
             comboBoxWhois.DisplayMember = "Name";
             comboBoxWhois.ValueMember = "Url";
+            RegistryKey key = null;
             try
             {
                 // This per-user key holds the run bookkeeping. It is opened writable because
                 // lastrun and execcount are updated on every start.
-                RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\zenrodor\SolroLin Log Analyzer", true);
+                key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\zenrodor\SolroLin Log Analyzer", true);
                 if (key == null)
                 {
                     try
@@ -105,6 +106,11 @@ namespace BrideNia
                 } 
             }
             catch { }
+            finally
+            {
+                if (key != null)
+                    key.Close();
+            }
             string culture = CultureInfo.CurrentCulture.Name;
             int site = 0;
             bool enableResize = false;
@@ -341,6 +347,7 @@ namespace BrideNia
             bool enableResize = (bool)options[4];
             bool enablePerfLimit = (bool)options[5];
             int performanceTime = (int)options[6];
+            RegistryKey key = null;
             if (File.Exists("config.ini"))
             {
                 StreamReader sr = null;
@@ -433,7 +440,7 @@ namespace BrideNia
                         sr.Close();
                     try
                     {
-                        RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\zenrodor\SolroLin Log Analyzer\config", true);
+                        key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\zenrodor\SolroLin Log Analyzer\config", true);
                         if (key == null)
                         {
                             key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\zenrodor\SolroLin Log Analyzer\config");
@@ -451,13 +458,18 @@ namespace BrideNia
                         File.Delete("config.ini");
                     }
                     catch { }
+                    finally
+                    {
+                        if (key != null)
+                            key.Close();
+                    }
                 }
             }
             // When config.ini was just migrated, the key now exists, so this reads back the values
             // written above. On a fresh install the key is created and filled with the defaults.
             try
             {
-                RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\zenrodor\SolroLin Log Analyzer\config", true);
+                key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\zenrodor\SolroLin Log Analyzer\config", true);
                 if (key == null)
                 {
                     key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\zenrodor\SolroLin Log Analyzer\config");
@@ -509,6 +521,11 @@ namespace BrideNia
                 // Passing false stops the delete from throwing when the key is absent.
                 Microsoft.Win32.Registry.CurrentUser.DeleteSubKey(@"Software\zenrodor\SolroLin Log Analyzer\config", false);
                 return false;
+            }
+            finally
+            {
+                if (key != null)
+                    key.Close();
             }
             options[0] = dateFormat;
             options[1] = fadeEffect;

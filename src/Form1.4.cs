@@ -102,7 +102,7 @@ namespace BrideNia
                 this.copialogoriginaledellevociselezionateToolStripMenuItem.Enabled = true;
             }
             // Layout is suspended while the details box is rewritten and resumed at the end of the
-            // method; the early returns skip the resume.
+            // method or before an early return.
             richTextBox1.SuspendLayout();
             // The main table holds one row per address. Any other DataMember is the details table,
             // whose rows are single events found by their "ID" column.
@@ -213,6 +213,7 @@ namespace BrideNia
                                     }
                                     this.toolStripStatusLabelInformazioni.BackColor = Color.Transparent;
                                     this.toolStripStatusLabelInformazioni.ForeColor = SystemColors.ControlText;
+                                    richTextBox1.ResumeLayout();
                                     this.Cursor = Cursors.Default;
                                     return;
                                 }
@@ -239,6 +240,7 @@ namespace BrideNia
                                         }
                                         this.toolStripStatusLabelInformazioni.BackColor = Color.Transparent;
                                         this.toolStripStatusLabelInformazioni.ForeColor = SystemColors.ControlText;
+                                        richTextBox1.ResumeLayout();
                                         this.Cursor = Cursors.Default;
                                         return;
                                     }
@@ -360,6 +362,7 @@ namespace BrideNia
                                 }
                                 this.toolStripStatusLabelInformazioni.BackColor = Color.Transparent;
                                 this.toolStripStatusLabelInformazioni.ForeColor = SystemColors.ControlText;
+                                richTextBox1.ResumeLayout();
                                 this.Cursor = Cursors.Default;
                                 return;
                             }
@@ -377,6 +380,7 @@ namespace BrideNia
                                 }
                                 this.toolStripStatusLabelInformazioni.BackColor = Color.Transparent;
                                 this.toolStripStatusLabelInformazioni.ForeColor = SystemColors.ControlText;
+                                richTextBox1.ResumeLayout();
                                 this.Cursor = Cursors.Default;
                                 return;
                             }

@@ -749,6 +749,7 @@ namespace BrideNia
       // A speed factor of 0 is passed to the about box's BaseForm.
       fm.SpeedFactor = 0;
       fm.ShowDialog();
+      fm.Dispose();
     }
 
     private void linkLabelGuidaRapida_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -179,6 +179,9 @@ namespace BrideNia
 						format.LineAlignment = StringAlignment.Far;
 						e.Graphics.DrawString(d_m.ToShortDateString() + "\r\n" + d_m.ToShortTimeString(), f, b,
 							                  m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(d_m), (float)(m_TimeLine.UpperRow*20))), format);
+						b.Dispose();
+						f.Dispose();
+						format.Dispose();
 					}
 					else
 						pen = p2;
@@ -192,6 +195,8 @@ namespace BrideNia
 				
 				d_m = d_m.AddMinutes(minuteLabelStep);
 			}
+			p.Dispose();
+			p2.Dispose();
 			// Die Intervalle zeichnen
 			foreach (IGanttDrawable gd in m_Drawables)
 				if (gd.IsVisible(m_TimeLine.Bounds))
@@ -215,11 +220,15 @@ namespace BrideNia
 				e.Graphics.DrawString(m_Accounts[i], font, foreground,
 				                      new RectangleF(5, m_TimeLine.RowNumberToY(i) - m_TimeLine.UpperRow*20 + 25, 110, 14));
 			}
+			background.Dispose();
+			foreground.Dispose();
+			font.Dispose();
+			format2.Dispose();
 
 			for (float y = 25; y < Height; y += 20)
 			{
-				Pen pen = new Pen(Color.DarkGray);
-				e.Graphics.DrawLine(pen, new PointF(0, y), new PointF(Width, y));
+				using (Pen pen = new Pen(Color.DarkGray))
+					e.Graphics.DrawLine(pen, new PointF(0, y), new PointF(Width, y));
 			}
 		}
 		/// <summary>

@@ -47,17 +47,18 @@ namespace BrideNia
 		{
 			PointF p1 = timeLine.TimeLineToControl( new PointF(m_Rectangle.X, m_Rectangle.Y) );
 			PointF p2 = timeLine.TimeLineToControl( new PointF(m_Rectangle.Right, m_Rectangle.Bottom) );
-			// A new brush and pen are created on every draw and are never disposed here.
-			Brush fillBrush = new SolidBrush((m_Highlight)? m_HighlightFillColor : m_FillColor);
-			// The extra pixel makes the fill reach the bottom edge rather than stopping one pixel
-			// short.
-			g.FillRectangle(fillBrush, p1.X, p1.Y, p2.X-p1.X, p2.Y-p1.Y+1.0F);
+			using (Brush fillBrush = new SolidBrush((m_Highlight)? m_HighlightFillColor : m_FillColor))
+				// The extra pixel makes the fill reach the bottom edge rather than stopping one pixel
+				// short.
+				g.FillRectangle(fillBrush, p1.X, p1.Y, p2.X-p1.X, p2.Y-p1.Y+1.0F);
 
-			Pen borderPen = new Pen( new SolidBrush((m_Highlight)? m_HighlightColor : m_Color) );
-			// Only the left and right edges are stroked, so bars in adjacent rows do not get
-			// doubled horizontal lines.
-			g.DrawLine(borderPen, p1.X, p1.Y, p1.X, p2.Y);
-			g.DrawLine(borderPen, p2.X, p1.Y, p2.X, p2.Y);
+			using (Pen borderPen = new Pen((m_Highlight)? m_HighlightColor : m_Color))
+			{
+				// Only the left and right edges are stroked, so bars in adjacent rows do not get
+				// doubled horizontal lines.
+				g.DrawLine(borderPen, p1.X, p1.Y, p1.X, p2.Y);
+				g.DrawLine(borderPen, p2.X, p1.Y, p2.X, p2.Y);
+			}
 		}
 	}
 }

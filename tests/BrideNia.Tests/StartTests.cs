@@ -60,5 +60,20 @@ namespace BrideNia.Tests
 			Assert.Equal(500, key.GetValue("PerformanceTime"));
 			form.Dispose();
 		}
+
+		[Fact]
+		public void FadeSwitchedOffDuringTheFadeInStillLetsTheWindowClose()
+		{
+			Ui.Start().Close();
+			Registry.CurrentUser.OpenSubKey(Ui.Key + @"\config", true).SetValue("FadeEffect", "yes");
+			Form1 form = new Form1();
+			form.Show();
+			form.EffectEnabled = false;
+			Ui.Pump(() => form.Opacity >= 1);
+			form.Close();
+			BaseForm.GlobalEffectsEnabled = false;
+			Assert.True(form.IsClosed);
+			form.Dispose();
+		}
 	}
 }
