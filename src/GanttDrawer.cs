@@ -225,11 +225,11 @@ namespace BrideNia
 			font.Dispose();
 			format2.Dispose();
 
-			for (float y = 25; y < Height; y += 20)
-			{
-				using (Pen pen = new Pen(Color.DarkGray))
+			using (Pen pen = new Pen(Color.DarkGray))
+				for (float y = 25; y < Height; y += 20)
+				{
 					e.Graphics.DrawLine(pen, new PointF(0, y), new PointF(Width, y));
-			}
+				}
 		}
 		/// <summary>
 		/// Einen neuen Eintrag hinzufügen
