@@ -806,13 +806,13 @@ namespace BrideNia
       linkLabelOpzioni_LinkClicked(sender, null);
     }
 
-    private void textBox1_Enter(object sender, EventArgs e)
+    private void textBoxDateFormat_Enter(object sender, EventArgs e)
     {
       pictureBoxDateWarn.Visible = true;
       labelDateWarn.Visible = true;
     }
 
-    private void textBox1_Leave(object sender, EventArgs e)
+    private void textBoxDateFormat_Leave(object sender, EventArgs e)
     {
       pictureBoxDateWarn.Visible = false;
       labelDateWarn.Visible = false;
@@ -839,7 +839,7 @@ namespace BrideNia
       labelFumettoDataSbagliata2.Visible = false;
     }
 
-    private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    private void linkLabelSuggerimenti_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
       // Only one tracked demo process is started at a time. The fallback copy under Help is
       // launched untracked, so repeated clicks can start it again.
@@ -867,7 +867,7 @@ namespace BrideNia
 
     private void pictureBoxSuggerimenti_Click(object sender, EventArgs e)
     {
-      linkLabel1_LinkClicked(sender, null);
+      linkLabelSuggerimenti_LinkClicked(sender, null);
     }
 
     private void linkLabelGuide_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -131,7 +131,7 @@ namespace BrideNia
 			this.pictureBoxStats = new System.Windows.Forms.PictureBox();
 			this.pictureBoxAppend = new System.Windows.Forms.PictureBox();
 			this.pictureBoxLoad = new System.Windows.Forms.PictureBox();
-			this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+			this.linkLabelSuggerimenti = new System.Windows.Forms.LinkLabel();
 			this.pictureBoxSuggerimenti = new System.Windows.Forms.PictureBox();
 			this.panel6 = new System.Windows.Forms.Panel();
 			this.panel5 = new System.Windows.Forms.Panel();
@@ -1124,7 +1124,7 @@ namespace BrideNia
 			this.textBoxIP.Name = "textBoxIP";
 			this.textBoxIP.Size = new System.Drawing.Size(150, 20);
 			this.textBoxIP.TabIndex = 6;
-			this.textBoxIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBoxFilter_KeyPress);
+			this.textBoxIP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxIP_KeyPress);
 			// 
 			// buttonAddIPFilter
 			// 
@@ -1231,7 +1231,7 @@ namespace BrideNia
 			this.panelAttività.Controls.Add(this.pictureBoxOpzioni);
 			this.panelAttività.Controls.Add(this.linkLabelOpzioni);
 			this.panelAttività.Controls.Add(this.pictureBoxSuggerimenti);
-			this.panelAttività.Controls.Add(this.linkLabel1);
+			this.panelAttività.Controls.Add(this.linkLabelSuggerimenti);
 			this.panelAttività.Controls.Add(this.panel1);
 			this.panelAttività.Controls.Add(this.panel6);
 			this.panelAttività.Controls.Add(this.panel4);
@@ -1313,14 +1313,14 @@ namespace BrideNia
 			this.pictureBoxLoad.TabStop = false;
 			this.pictureBoxLoad.Click += new System.EventHandler(this.pictureBoxLoad_Click);
 			// 
-			// linkLabel1
+			// linkLabelSuggerimenti
 			// 
-			this.linkLabel1.Location = new System.Drawing.Point(28, 142);
-			this.linkLabel1.Name = "linkLabel1";
-			this.linkLabel1.Size = new System.Drawing.Size(174, 16);
-			this.linkLabel1.TabIndex = 6;
-			this.linkLabel1.TabStop = true;
-			this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+			this.linkLabelSuggerimenti.Location = new System.Drawing.Point(28, 142);
+			this.linkLabelSuggerimenti.Name = "linkLabelSuggerimenti";
+			this.linkLabelSuggerimenti.Size = new System.Drawing.Size(174, 16);
+			this.linkLabelSuggerimenti.TabIndex = 6;
+			this.linkLabelSuggerimenti.TabStop = true;
+			this.linkLabelSuggerimenti.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelSuggerimenti_LinkClicked);
 			// 
 			// pictureBoxSuggerimenti
 			// 
@@ -1554,8 +1554,8 @@ namespace BrideNia
 			this.textBoxDateFormat.Name = "textBoxDateFormat";
 			this.textBoxDateFormat.Size = new System.Drawing.Size(220, 20);
 			this.textBoxDateFormat.TabIndex = 1;
-			this.textBoxDateFormat.Enter += new System.EventHandler(this.textBox1_Enter);
-			this.textBoxDateFormat.Leave += new System.EventHandler(this.textBox1_Leave);
+			this.textBoxDateFormat.Enter += new System.EventHandler(this.textBoxDateFormat_Enter);
+			this.textBoxDateFormat.Leave += new System.EventHandler(this.textBoxDateFormat_Leave);
 			// 
 			// label24
 			// 

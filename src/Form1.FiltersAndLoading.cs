@@ -231,7 +231,7 @@ namespace BrideNia
             }
         }
 
-        private void maskedTextBoxFilter_KeyPress(object sender, KeyPressEventArgs e)
+        private void textBoxIP_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Enter)
             {

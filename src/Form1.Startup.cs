@@ -239,8 +239,8 @@ namespace BrideNia
             toolTip1.SetToolTip(pictureBoxStats, LocRM.GetString("pictureBoxStatsToolTip"));
             toolTip1.SetToolTip(pictureBoxAppend, LocRM.GetString("pictureBoxAppendToolTip"));
             toolTip1.SetToolTip(pictureBoxLoad, LocRM.GetString("pictureBoxLoadToolTip"));
-            linkLabel1.Text = LocRM.GetString("hintsLabelText");
-            toolTip1.SetToolTip(linkLabel1, LocRM.GetString("hintsLabelToolTip"));
+            linkLabelSuggerimenti.Text = LocRM.GetString("hintsLabelText");
+            toolTip1.SetToolTip(linkLabelSuggerimenti, LocRM.GetString("hintsLabelToolTip"));
             toolTip1.SetToolTip(pictureBoxSuggerimenti, LocRM.GetString("hintsLabelToolTip"));
             linkLabelStats.Text = LocRM.GetString("linkLabelStatsText");
             toolTip1.SetToolTip(linkLabelStats, LocRM.GetString("pictureBoxStatsToolTip"));
@@ -568,9 +568,9 @@ namespace BrideNia
                 DialogResult dr = MessageBox.Show(this, String.Format(LocRM.GetString("firstRunText"), LocRM.GetString("hintsLabelText"), LocRM.GetString("label14Text")), LocRM.GetString("firstRunCaption"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dr == DialogResult.Yes)
                 {
-                    // Answering Yes runs the same handler as clicking linkLabel1. Passing null
-                    // event arguments means that handler must not read e.
-                    linkLabel1_LinkClicked(this, null);
+                    // Answering Yes runs the same handler as clicking linkLabelSuggerimenti.
+                    // Passing null event arguments means that handler must not read e.
+                    linkLabelSuggerimenti_LinkClicked(this, null);
                 }
             }
             else

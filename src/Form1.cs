@@ -160,7 +160,7 @@ namespace BrideNia
         private System.Windows.Forms.PictureBox pictureBoxStats;
         private System.Windows.Forms.PictureBox pictureBoxAppend;
         private System.Windows.Forms.PictureBox pictureBoxLoad;
-        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel linkLabelSuggerimenti;
         private System.Windows.Forms.PictureBox pictureBoxSuggerimenti;
         private System.Windows.Forms.Panel panel6;
         private System.Windows.Forms.Panel panel5;
