@@ -58,10 +58,10 @@ namespace BrideNia
           if (dataGrid.DataMember == LocRM.GetString("MainTableName"))
           {
             if (cdl != null)
-              foreach (ConnectionData i2 in cdl)
-                if (checkFilter(i2))
+              foreach (ConnectionData connData in cdl)
+                if (checkFilter(connData))
                 {
-                  clipboard = clipboard + i2.Line + "\r\n";
+                  clipboard = clipboard + connData.Line + "\r\n";
                 }//end if
           }
           else
@@ -69,10 +69,10 @@ namespace BrideNia
             ConnectionData data = null;
             // Detail rows carry the ID of one entry in the address's list. A linear scan finds it,
             // and a row whose ID is absent is skipped.
-            foreach (ConnectionData data2 in cdl)
-              if (data2.ID == (ulong)dtv[i].Row["ID"])
+            foreach (ConnectionData candidate in cdl)
+              if (candidate.ID == (ulong)dtv[i].Row["ID"])
               {
-                data = data2;
+                data = candidate;
                 break;
               }
             if (data != null)
@@ -103,7 +103,7 @@ namespace BrideNia
       (CurrencyManager)dataGrid.BindingContext[dataGrid.DataSource,
       dataGrid.DataMember];
       DataView dtv = (DataView)cm.List;
-      bool isGantt = false;
+      bool detailCopied = false;
       string clipboard = string.Empty;
       for (int i = 0; i < dtv.Count; i++)
       {
@@ -111,8 +111,8 @@ namespace BrideNia
         {
           IPAddress key = IPAddress.Parse(dtv[i].Row[dataColumn8.ColumnName] as string);
           // The title is written before every selected main-table row. In the detail view it is
-          // written only until the first entry is copied, after which isGantt stops it.
-          if (!isGantt)
+          // written only until the first entry is copied, after which detailCopied stops it.
+          if (!detailCopied)
             clipboard = clipboard + string.Format(LocRM.GetString("ganttTitle"),
             key.ToString()) + "\r\n------------------------------\r\n";
           ConnectionDataList cdl;
@@ -120,12 +120,12 @@ namespace BrideNia
           if (dataGrid.DataMember == LocRM.GetString("MainTableName"))
           {
             if (cdl != null)
-              foreach (ConnectionData i2 in cdl)
+              foreach (ConnectionData connData in cdl)
               {
                 // EndLog markers and entries rejected by the filter become blank lines, which
                 // keeps separate log sessions visually apart.
-                if (i2.Status != Status.EndLog && checkFilter(i2))
-                  clipboard += i2.Time.ToString(textBoxDateFormat.Text) + " " + i2.ActionText + "\r\n";
+                if (connData.Status != Status.EndLog && checkFilter(connData))
+                  clipboard += connData.Time.ToString(textBoxDateFormat.Text) + " " + connData.ActionText + "\r\n";
                 else
                   clipboard += "\r\n";
               }//end if
@@ -133,10 +133,10 @@ namespace BrideNia
           else
           {
             ConnectionData data = null;
-            foreach (ConnectionData data2 in cdl)
-              if (data2.ID == (ulong)dtv[i].Row["ID"])
+            foreach (ConnectionData candidate in cdl)
+              if (candidate.ID == (ulong)dtv[i].Row["ID"])
               {
-                data = data2;
+                data = candidate;
                 break;
               }
             if (data != null)
@@ -145,7 +145,7 @@ namespace BrideNia
                 clipboard += data.Time.ToString(textBoxDateFormat.Text) + " " + data.ActionText + "\r\n";
               else
                 clipboard += "\r\n";
-              isGantt = true;
+              detailCopied = true;
             }
           }
         }
@@ -171,14 +171,14 @@ namespace BrideNia
             (CurrencyManager)dataGrid.BindingContext[dataGrid.DataSource,
             dataGrid.DataMember];
       DataView dtv = (DataView)cm.List;
-      bool isGantt = false;
+      bool detailCopied = false;
       string clipboard = string.Empty;
       for (int i = 0; i < dtv.Count; i++)
       {
         if (dataGrid.IsSelected(i))
         {
           IPAddress key = IPAddress.Parse(dtv[i].Row[dataColumn8.ColumnName] as string);
-          if (!isGantt)
+          if (!detailCopied)
           {
             clipboard = clipboard + string.Format(LocRM.GetString("ganttTitle"),
               key.ToString()) + "\r\n";
@@ -191,25 +191,25 @@ namespace BrideNia
           if (dataGrid.DataMember == LocRM.GetString("MainTableName"))
           {
             if (cdl != null)
-              foreach (ConnectionData i2 in cdl)
-                if (checkFilter(i2))
+              foreach (ConnectionData connData in cdl)
+                if (checkFilter(connData))
                 {
-                  clipboard = copyVerbose(i2, clipboard);
+                  clipboard = copyVerbose(connData, clipboard);
                 }//end if
           }
           else
           {
             ConnectionData data = null;
-            foreach (ConnectionData data2 in cdl)
-              if (data2.ID == (ulong)dtv[i].Row["ID"])
+            foreach (ConnectionData candidate in cdl)
+              if (candidate.ID == (ulong)dtv[i].Row["ID"])
               {
-                data = data2;
+                data = candidate;
                 break;
               }
             if (data != null)
             {
               clipboard = copyVerbose(data, clipboard);
-              isGantt = true;
+              detailCopied = true;
             }
           }
         }
@@ -315,16 +315,16 @@ namespace BrideNia
           if (dataGrid.DataMember == LocRM.GetString("MainTableName"))
           {
             if (cdl != null)
-              foreach (ConnectionData i2 in cdl)
-                if (i2.Status != Status.EndLog && !i2.Filtered)
+              foreach (ConnectionData connData in cdl)
+                if (connData.Status != Status.EndLog && !connData.Filtered)
                 {
                   // Date and time form a single cell. The resource may hold underscores around the
                   // space so it survives editing, and those are trimmed away here.
-                  clipboard += i2.Time.ToShortDateString() +
+                  clipboard += connData.Time.ToShortDateString() +
                     LocRM.GetString("localizedSpaceBetweenWords").Trim('_') +
-                    i2.Time.ToString(LocRM.GetString("preciseTimeFormat")) + "\t" + i2.IP + "\t" + i2.Account + "\t" + i2.Status + "\t" +
-                    (i2.AccountsTillNow == null ? 0 : i2.AccountsTillNow.Count) + "\t" +
-                    i2.ConcurrentConnectionsTillNow + "\t" + i2.ActionText + "\r\n";
+                    connData.Time.ToString(LocRM.GetString("preciseTimeFormat")) + "\t" + connData.IP + "\t" + connData.Account + "\t" + connData.Status + "\t" +
+                    (connData.AccountsTillNow == null ? 0 : connData.AccountsTillNow.Count) + "\t" +
+                    connData.ConcurrentConnectionsTillNow + "\t" + connData.ActionText + "\r\n";
                 }//end if
                 else
                   clipboard += "\r\n";
@@ -332,10 +332,10 @@ namespace BrideNia
           else
           {
             ConnectionData data = null;
-            foreach (ConnectionData data2 in cdl)
-              if (data2.ID == (ulong)dtv[i].Row["ID"])
+            foreach (ConnectionData candidate in cdl)
+              if (candidate.ID == (ulong)dtv[i].Row["ID"])
               {
-                data = data2;
+                data = candidate;
                 break;
               }
             if (data != null)
@@ -499,20 +499,20 @@ namespace BrideNia
         {
           fs = new FileStream(openFileDialog2.FileName, FileMode.Open,
             FileAccess.Read);
-          BinaryReader bw = new BinaryReader(fs);
+          BinaryReader br = new BinaryReader(fs);
           // The list is cleared before reading, so after a read failure only the notes read so far
           // remain.
           listViewNote.Items.Clear();
 
           //Versione del file
-          int version = bw.ReadInt32();
+          int version = br.ReadInt32();
 
-          int count = bw.ReadInt32();
+          int count = br.ReadInt32();
           for (int i = 0; i < count; i++)
           {
-            string name = bw.ReadString();
-            string description = bw.ReadString();
-            int importanza = bw.ReadInt32();
+            string name = br.ReadString();
+            string description = br.ReadString();
+            int importanza = br.ReadInt32();
 
             Nota n = new Nota(name, description, importanza);
             // Items are added in file order without re-sorting, which keeps the order in which
@@ -523,7 +523,7 @@ namespace BrideNia
             listViewNote.Items.Add(item);
           }
 
-          bw.Close();
+          br.Close();
           toolStripStatusLabelInformazioni.Text = LocRM.GetString("notesLoaded");
           toolStripStatusLabelInformazioni.BackColor = Color.Transparent;
           toolStripStatusLabelInformazioni.ForeColor = SystemColors.ControlText;

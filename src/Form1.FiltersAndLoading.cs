@@ -689,7 +689,7 @@ namespace BrideNia
                 // The format is used as given only when this returns false while valid is true. A
                 // true result means the format has no year and no date-time character at the
                 // start, so a year is put in front below.
-                bool dfIsOk = checkDateFormat(dateFormat, out valid, out startChar, out endChar);
+                bool addYear = checkDateFormat(dateFormat, out valid, out startChar, out endChar);
 
                 // An empty, blank or unusable format falls back to this default, which is then
                 // checked again to get its start and end characters.
@@ -697,13 +697,13 @@ namespace BrideNia
                 {
                     dateFormat = "[MMMM dd hh:mm:ss.f tt]";
 
-                    dfIsOk = checkDateFormat(dateFormat, out valid, out startChar, out endChar);
+                    addYear = checkDateFormat(dateFormat, out valid, out startChar, out endChar);
                 }
 
                 // Formats without a year would parse every entry into the current year. Prefixing
                 // "yyyy" here, and the year of the logging start on each line, puts entries in the
                 // year the log began.
-                if (dfIsOk)
+                if (addYear)
                     dateFormat = dateFormat.Insert(0, "yyyy");
 
                 IPAddress address;
@@ -796,7 +796,7 @@ namespace BrideNia
                         // A date that does not match the format throws FormatException outside the
                         // inner try. That stops the whole load with result 3 rather than skipping
                         // the line.
-                        DateTime date = DateTime.ParseExact((dfIsOk ? logstart.Year.ToString() : "") + line.Substring(0, index), dateFormat, ci);
+                        DateTime date = DateTime.ParseExact((addYear ? logstart.Year.ToString() : "") + line.Substring(0, index), dateFormat, ci);
 
                         // inizio and fine are the overall date range and are reset only by
                         // loadLog, so an append widens them. m_LogStart and m_LogEnd are reset by

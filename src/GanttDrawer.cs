@@ -147,19 +147,19 @@ namespace BrideNia
 				minuteLabelStep = 0.05f;
 				minuteLineStep = 1;
 			}
-			DateTime d_m = m_TimeLine.XToDate(m_TimeLine.Bounds.X);
-			DateTime d_e = m_TimeLine.XToDate(m_TimeLine.Bounds.X + m_TimeLine.Bounds.Width);
+			DateTime markTime = m_TimeLine.XToDate(m_TimeLine.Bounds.X);
+			DateTime endTime = m_TimeLine.XToDate(m_TimeLine.Bounds.X + m_TimeLine.Bounds.Width);
 			// Snaps the first mark to the next multiple of minuteLabelStep counted from midnight;
 			// at 10:07 with a step of 15 it adds 8 minutes, giving 10:15. A start that already
 			// lies on a multiple moves a full step ahead.
-			double minutes = minuteLabelStep - ((d_m - d_m.Date).TotalMinutes % minuteLabelStep);
-			d_m = d_m.AddMinutes(minutes);
+			double minutes = minuteLabelStep - ((markTime - markTime.Date).TotalMinutes % minuteLabelStep);
+			markTime = markTime.AddMinutes(minutes);
 			Pen p = new Pen(Color.DimGray);
 			Pen p2 = new Pen(Color.LightGray);
 			// Zeitmakierungen zeichnen
-			while (d_m < d_e)
+			while (markTime < endTime)
 			{
-				minutes = minuteLineStep - ((d_m - d_m.Date).TotalMinutes % minuteLineStep);
+				minutes = minuteLineStep - ((markTime - markTime.Date).TotalMinutes % minuteLineStep);
 				Pen pen;
 				// On a line-step mark the modulo is 0 and minutes equals minuteLineStep. The
 				// tolerance of a thousandth of a step absorbs rounding from repeatedly adding
@@ -169,7 +169,7 @@ namespace BrideNia
 					// For steps longer than a day, only days divisible by the day count get the
 					// dark line and label. With 2880 minutes that is 2880 / 1440 = 2, so only even
 					// days.
-					if (minuteLineStep <= 1440 || d_m.Day % (int)(minuteLineStep / 1440) == 0)
+					if (minuteLineStep <= 1440 || markTime.Day % (int)(minuteLineStep / 1440) == 0)
 					{
 						pen = p;
 						Brush b = new SolidBrush(this.ForeColor);
@@ -177,8 +177,8 @@ namespace BrideNia
 						StringFormat format = new StringFormat();
 						format.Alignment = StringAlignment.Center;
 						format.LineAlignment = StringAlignment.Far;
-						e.Graphics.DrawString(d_m.ToShortDateString() + "\r\n" + d_m.ToShortTimeString(), f, b,
-							                  m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(d_m), (float)(m_TimeLine.UpperRow*20))), format);
+						e.Graphics.DrawString(markTime.ToShortDateString() + "\r\n" + markTime.ToShortTimeString(), f, b,
+							                  m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(markTime), (float)(m_TimeLine.UpperRow*20))), format);
 						b.Dispose();
 						f.Dispose();
 						format.Dispose();
@@ -190,10 +190,10 @@ namespace BrideNia
 					pen = p2;
 				
 				e.Graphics.DrawLine(pen,
-					                m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(d_m), (float)(m_TimeLine.UpperRow*20))),
-					                m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(d_m), this.Height + (float)(m_TimeLine.UpperRow*20))));
+					                m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(markTime), (float)(m_TimeLine.UpperRow*20))),
+					                m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(markTime), this.Height + (float)(m_TimeLine.UpperRow*20))));
 				
-				d_m = d_m.AddMinutes(minuteLabelStep);
+				markTime = markTime.AddMinutes(minuteLabelStep);
 			}
 			p.Dispose();
 			p2.Dispose();
