@@ -68,7 +68,7 @@ namespace BrideNia
 				// Visible rows are (Height - 25) / 20, with a 25 px header and 20 px rows. At
 				// Height 225 that is 10 rows, so scrolling down is allowed while UpperRow + 10 <
 				// account count.
-				return (m_Accounts != null) && (m_TimeLine.UpperRow + (int)((this.Height - 25) / 20) < m_Accounts.Count);
+				return (m_Accounts != null) && (m_TimeLine.UpperRow + (int)((this.Height - GanttTimeLine.DefaultOffsetY) / GanttTimeLine.DefaultRowHeight) < m_Accounts.Count);
 			}
 		}
 		
@@ -178,7 +178,7 @@ namespace BrideNia
 						format.Alignment = StringAlignment.Center;
 						format.LineAlignment = StringAlignment.Far;
 						e.Graphics.DrawString(markTime.ToShortDateString() + "\r\n" + markTime.ToShortTimeString(), f, b,
-							                  m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(markTime), (float)(m_TimeLine.UpperRow*20))), format);
+							                  m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(markTime), m_TimeLine.UpperRow*GanttTimeLine.DefaultRowHeight)), format);
 						b.Dispose();
 						f.Dispose();
 						format.Dispose();
@@ -190,8 +190,8 @@ namespace BrideNia
 					pen = p2;
 				
 				e.Graphics.DrawLine(pen,
-					                m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(markTime), (float)(m_TimeLine.UpperRow*20))),
-					                m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(markTime), this.Height + (float)(m_TimeLine.UpperRow*20))));
+					                m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(markTime), m_TimeLine.UpperRow*GanttTimeLine.DefaultRowHeight)),
+					                m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(markTime), this.Height + m_TimeLine.UpperRow*GanttTimeLine.DefaultRowHeight)));
 				
 				markTime = markTime.AddMinutes(minuteLabelStep);
 			}
@@ -203,7 +203,7 @@ namespace BrideNia
 					gd.Draw(e.Graphics, m_TimeLine);
 			
 			// Die Anzeige der Accounts zeichnen
-			RectangleF accountRect = new RectangleF(0, 25, 120, this.Height);
+			RectangleF accountRect = new RectangleF(0, GanttTimeLine.DefaultOffsetY, GanttTimeLine.DefaultOffsetX, this.Height);
 			// Hintergrund graugrün
 			Brush background = new SolidBrush(Color.FromArgb(255, 194, 209, 209));
 			// Drawn after the intervals so the account column covers bars that reach under it.
@@ -218,7 +218,7 @@ namespace BrideNia
 			{
 				// Row positions are shifted up by the scrolled rows and down by the 25 px header.
 				e.Graphics.DrawString(m_Accounts[i], font, foreground,
-				                      new RectangleF(5, m_TimeLine.RowNumberToY(i) - m_TimeLine.UpperRow*20 + 25, 110, 14));
+				                      new RectangleF(5, m_TimeLine.RowNumberToY(i) - m_TimeLine.UpperRow*GanttTimeLine.DefaultRowHeight + GanttTimeLine.DefaultOffsetY, 110, GanttTimeLine.DefaultRectangleHeight));
 			}
 			background.Dispose();
 			foreground.Dispose();
@@ -226,7 +226,7 @@ namespace BrideNia
 			format2.Dispose();
 
 			using (Pen pen = new Pen(Color.DarkGray))
-				for (float y = 25; y < Height; y += 20)
+				for (float y = GanttTimeLine.DefaultOffsetY; y < Height; y += GanttTimeLine.DefaultRowHeight)
 				{
 					e.Graphics.DrawLine(pen, new PointF(0, y), new PointF(Width, y));
 				}
@@ -249,7 +249,7 @@ namespace BrideNia
 			float width = m_TimeLine.TimeSpanToWidth(interval.Length);
 			float y = m_TimeLine.RowNumberToY(row);
 			// The bar is 14 px high inside a 20 px row.
-			GanttRectangle r = new GanttRectangle(interval, new RectangleF(x, y, width, 14),
+			GanttRectangle r = new GanttRectangle(interval, new RectangleF(x, y, width, GanttTimeLine.DefaultRectangleHeight),
 			                                      Color.FromArgb(192, Color.RoyalBlue),
 			                                      Color.FromArgb(128, Color.CornflowerBlue),
 			                                      Color.FromArgb(192, Color.Goldenrod),
