@@ -533,7 +533,7 @@ namespace BrideNia
             inizio = m_LogStart = DateTime.MaxValue;
             fine = m_LogEnd = DateTime.MinValue;
 
-            backgroundWorker1.RunWorkerAsync(new Object[] { path, ci }); ;
+            backgroundWorker1.RunWorkerAsync(new Object[] { path, ci });
         }
 
         /// <summary>
@@ -566,7 +566,7 @@ namespace BrideNia
             m_LogStart = DateTime.MaxValue;
             m_LogEnd = DateTime.MinValue;
 
-            backgroundWorker1.RunWorkerAsync(new Object[] { path, ci }); ;
+            backgroundWorker1.RunWorkerAsync(new Object[] { path, ci });
         }
 
         #region date format control

@@ -19,8 +19,6 @@ namespace BrideNia
                 // A right click on a cell or row header installs the grid menu and moves the
                 // current cell to that row, so the menu acts on the clicked row. Anywhere else,
                 // the menu is removed.
-                CurrencyManager cm = (CurrencyManager)this.dataGrid.BindingContext[this.dataGrid.DataSource, this.dataGrid.DataMember];
-                DataView dv = (DataView)cm.List;
                 Point curPos = dataGrid.PointToClient(Cursor.Position);
                 DataGrid.HitTestInfo hti = dataGrid.HitTest(curPos);
                 if (hti.Type == DataGrid.HitTestType.Cell || hti.Type == DataGrid.HitTestType.RowHeader)
@@ -668,7 +666,7 @@ namespace BrideNia
                 {
                     ++count;
 
-                    DataRow row = (DataRow)tblIP.NewRow();
+                    DataRow row = tblIP.NewRow();
                     row[this.dataColumn8.ColumnName] = ip;
                     row[this.dataColumn9.ColumnName] = list.AccountsCount;
                     row[this.dataColumn15.ColumnName] = list.ConcurrentConnectionsMax;
@@ -695,7 +693,7 @@ namespace BrideNia
 
                             // From here on, row refers to a details row; the address row was
                             // already added above if it was going to be.
-                            row = (DataRow)tblData.NewRow();
+                            row = tblData.NewRow();
 
                             row[this.dataColumn13.ColumnName] = ip;
                             row[this.dataColumn10.ColumnName] = connData.Time.ToShortDateString() +

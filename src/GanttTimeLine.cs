@@ -69,7 +69,7 @@ namespace BrideNia
 			(
 				               (float)(m_Center - (m_Drawer.Width-DefaultOffsetX)/2.0/m_ZoomFactor), 
 				                                                               m_UpperRow*DefaultRowHeight,
-				                  (float)(m_Drawer.Width-DefaultOffsetX)/m_ZoomFactor, 
+				                  (m_Drawer.Width-DefaultOffsetX)/m_ZoomFactor, 
 				                                          m_Drawer.Height - DefaultOffsetY 
 			);
 		}
