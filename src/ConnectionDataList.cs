@@ -60,7 +60,7 @@ namespace BrideNia {
 
         private ConnectionDataList m_ConnectionDataList;
         #endregion
-        #region Filtered Proeprties
+        #region Filtered Properties
         private bool m_Filtered;
         private bool m_FilteredOld;
 
