@@ -257,8 +257,8 @@ namespace BrideNia {
         /// intervals are skipped.
         /// </summary>
         public void ComputeFullStatistics() {
-            int tmp = AccountsCount;
-            tmp = ConcurrentConnectionsMax;
+            _ = AccountsCount;
+            _ = ConcurrentConnectionsMax;
             GenerateTimeLine();
             int accountsTillNowCount;
             int j;
