@@ -724,13 +724,13 @@ namespace BrideNia
                     // For example 5,000 of 200,000 bytes gives 2. Only rises are reported, so the
                     // progress bar is updated at most about 100 times. A zero-length file reads no
                     // lines and never reaches this division.
-                    int percentage2 = (int)(pos * 100 / length);
+                    int newPercentage = (int)(pos * 100 / length);
 
-                    if (percentage2 > percentage)
+                    if (newPercentage > percentage)
                     {
-                        percentage = percentage2;
+                        percentage = newPercentage;
 
-                        backgroundWorker1.ReportProgress(percentage2);
+                        backgroundWorker1.ReportProgress(newPercentage);
                     }
                     #endregion
 

@@ -441,9 +441,9 @@ namespace BrideNia
                             // leaves the count at 0, so no account list is printed.
                             try { count = pickedData.AccountsTillNow.Count; }
                             catch { }
-                            for (int count2 = 0; count2 < count; ++count2)
+                            for (int accountIndex = 0; accountIndex < count; ++accountIndex)
                             {
-                                if (count2 == 0)
+                                if (accountIndex == 0)
                                 {
                                     this.richTextBox1.SelectionFont = new Font(this.richTextBox1.Font.FontFamily, 8.25f, FontStyle.Regular);
 
@@ -454,11 +454,11 @@ namespace BrideNia
 
                                 this.richTextBox1.SelectionColor = Color.DarkGreen;
 
-                                this.richTextBox1.SelectedText = string.Format("\n{0}", pickedData.AccountsTillNow[count2]);
+                                this.richTextBox1.SelectedText = string.Format("\n{0}", pickedData.AccountsTillNow[accountIndex]);
 
                                 // An interval is printed only for accounts that GetIntervalFor
                                 // resolves; a null result prints just the account name.
-                                IPTimeLine.TimeInterval interval = pickedData.GetIntervalFor(pickedData.AccountsTillNow[count2]);
+                                IPTimeLine.TimeInterval interval = pickedData.GetIntervalFor(pickedData.AccountsTillNow[accountIndex]);
                                 if (interval != null)
                                 {
                                     this.richTextBox1.SelectionFont = new Font(this.richTextBox1.Font.FontFamily, 7.25f, FontStyle.Regular);

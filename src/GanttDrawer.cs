@@ -154,8 +154,8 @@ namespace BrideNia
 			// lies on a multiple moves a full step ahead.
 			double minutes = minuteLabelStep - ((markTime - markTime.Date).TotalMinutes % minuteLabelStep);
 			markTime = markTime.AddMinutes(minutes);
-			Pen p = new Pen(Color.DimGray);
-			Pen p2 = new Pen(Color.LightGray);
+			Pen darkPen = new Pen(Color.DimGray);
+			Pen lightPen = new Pen(Color.LightGray);
 			// Zeitmakierungen zeichnen
 			while (markTime < endTime)
 			{
@@ -171,7 +171,7 @@ namespace BrideNia
 					// days.
 					if (minuteLineStep <= 1440 || markTime.Day % (int)(minuteLineStep / 1440) == 0)
 					{
-						pen = p;
+						pen = darkPen;
 						Brush b = new SolidBrush(this.ForeColor);
 						Font f = new Font("Tahoma", 6.75f, FontStyle.Regular, GraphicsUnit.Point);
 						StringFormat format = new StringFormat();
@@ -184,10 +184,10 @@ namespace BrideNia
 						format.Dispose();
 					}
 					else
-						pen = p2;
+						pen = lightPen;
 				}
 				else
-					pen = p2;
+					pen = lightPen;
 				
 				e.Graphics.DrawLine(pen,
 					                m_TimeLine.TimeLineToControl(new PointF(m_TimeLine.DateTimeToWidth(markTime), m_TimeLine.UpperRow*GanttTimeLine.DefaultRowHeight)),
@@ -195,8 +195,8 @@ namespace BrideNia
 				
 				markTime = markTime.AddMinutes(minuteLabelStep);
 			}
-			p.Dispose();
-			p2.Dispose();
+			darkPen.Dispose();
+			lightPen.Dispose();
 			// Die Intervalle zeichnen
 			foreach (IGanttDrawable gd in m_Drawables)
 				if (gd.IsVisible(m_TimeLine.Bounds))

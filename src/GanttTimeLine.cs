@@ -118,16 +118,16 @@ namespace BrideNia
 		{
 			// This must stay the exact inverse of ControlToTimeLine, or hit testing and drawing
 			// drift apart.
-			float x2 = ((point.X-m_Bounds.X)*m_ZoomFactor) + DefaultOffsetX;
-			float y2 = point.Y - (DefaultRowHeight*m_UpperRow) + DefaultOffsetY;
-			return new PointF( x2, y2 );
+			float x = ((point.X-m_Bounds.X)*m_ZoomFactor) + DefaultOffsetX;
+			float y = point.Y - (DefaultRowHeight*m_UpperRow) + DefaultOffsetY;
+			return new PointF( x, y );
 		}
 
 		internal PointF ControlToTimeLine( PointF point )
 		{
-			float x2 = ((point.X-DefaultOffsetX)/m_ZoomFactor) + Bounds.X;
-			float y2 = point.Y + (DefaultRowHeight*m_UpperRow) - DefaultOffsetY;
-			return new PointF( x2, y2 );
+			float x = ((point.X-DefaultOffsetX)/m_ZoomFactor) + Bounds.X;
+			float y = point.Y + (DefaultRowHeight*m_UpperRow) - DefaultOffsetY;
+			return new PointF( x, y );
 		}
 	}
 }
