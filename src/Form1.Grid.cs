@@ -783,10 +783,10 @@ namespace BrideNia
         {
             // The checkbox state is saved so the forced full load does not change the user's
             // choice.
-            bool checked_ = this.checkBoxPerformanceLimit.Checked;
+            bool wasChecked = this.checkBoxPerformanceLimit.Checked;
             this.checkBoxPerformanceLimit.Checked = false;
             this.populateDataGrid();
-            this.checkBoxPerformanceLimit.Checked = checked_;
+            this.checkBoxPerformanceLimit.Checked = wasChecked;
         }
 
         private void apriopzioniavanzateToolStripMenuItem_Click(object sender, EventArgs e)
