@@ -327,7 +327,7 @@ namespace BrideNia
             string[] accounts = null;
             Status[] states = null;
 
-            bool checkAll = false;
+            bool accRegex = false;
 
             if (checkBoxDate1Filter.Checked)
             {
@@ -346,9 +346,9 @@ namespace BrideNia
                 for (int i = 0; i < accounts.Length; i++)
                     accounts[i] = this.checkedListBoxFilter.CheckedItems[i] as string;
 
-                // The Tag set by the regular-expression menu item is passed on as checkAll.
+                // The Tag set by the regular-expression menu item is passed on as accRegex.
                 if (this.checkedListBoxFilter.Tag != null)
-                    checkAll = true;
+                    accRegex = true;
             }
 
             if (checkBoxIPFilter.Checked)
@@ -367,7 +367,7 @@ namespace BrideNia
                     states[i] = (Status)Enum.Parse(typeof(Status), this.checkedListBoxStatusFilter.CheckedItems[i] as string);
             }
 
-            return data.FilterValidate(date1, date2, ips, accounts, checkAll, states);
+            return data.FilterValidate(date1, date2, ips, accounts, accRegex, states);
         }
 
         private bool filterActive()
