@@ -78,17 +78,13 @@ namespace BrideNia
             CurrencyManager cm = (CurrencyManager)this.dataGrid.BindingContext[this.dataGrid.DataSource, this.dataGrid.DataMember];
             DataView dv = (DataView)cm.List;
             bool selezionato = false;
+            // Finding any selected row enables copying the original log lines of the selection.
+            for (int cnt = 0; cnt < dv.Count; ++cnt)
             {
-                int cnt = 0;
-                // Finding any selected row enables copying the original log lines of the
-                // selection.
-                for (; cnt < dv.Count; ++cnt)
+                if (dataGrid.IsSelected(cnt))
                 {
-                    if (dataGrid.IsSelected(cnt))
-                    {
-                        selezionato = true;
-                        break;
-                    }
+                    selezionato = true;
+                    break;
                 }
             }
             if (!selezionato)
@@ -648,9 +644,9 @@ namespace BrideNia
             bool limited = false;
             // The enumerator is used by hand so the loop can break on the time limit; it is
             // disposed after the loop.
-            IEnumerator<KeyValuePair<IPAddress, ConnectionDataList>> ena = this.m_Table.GetEnumerator();
+            IEnumerator<KeyValuePair<IPAddress, ConnectionDataList>> enumerator = this.m_Table.GetEnumerator();
             int count = 0;
-            while (ena.MoveNext())
+            while (enumerator.MoveNext())
             {
                 // With the performance limit on, the loop stops once PerformanceLimitTime seconds
                 // have passed since it started. The tables then hold only the addresses read so
@@ -660,8 +656,8 @@ namespace BrideNia
                     limited = true;
                     break;
                 }
-                ConnectionDataList list = ena.Current.Value;
-                string ip = ena.Current.Key.ToString();
+                ConnectionDataList list = enumerator.Current.Value;
+                string ip = enumerator.Current.Key.ToString();
                 if (this.checkIPFilter(ip))
                 {
                     ++count;
@@ -708,7 +704,7 @@ namespace BrideNia
                     }
                 }
             }
-            ena.Dispose();
+            enumerator.Dispose();
             // AcceptChanges marks every added row as unchanged, so the refilled tables hold no
             // pending additions.
             tblIP.AcceptChanges();
