@@ -319,7 +319,7 @@ namespace BrideNia {
                         } else if (data.Account != string.Empty && data.Status != Status.InvalidPassword && data.Status != Status.InvalidUsername) {
                             lowerName = data.Account.ToLower();
                             if (!accounts.Contains(lowerName))
-                                accounts.Add(data.Account.ToLower());
+                                accounts.Add(lowerName);
                         }
                         if (data.Status != Status.EndLog) {
                             data.ConcurrentConnectionsTillNow = current;
